@@ -64,7 +64,6 @@ namespace som
             Assert.Equal(new byte[] { 0x08, 0x00 }, Encode(new Packet()));
             Assert.Equal(new byte[] { 0x08, 0x64 }, Encode(new Packet { type = Packet.Type.Login }));
             Assert.Equal(new byte[] { 0x08, 0xE6, 0x07 }, Encode(new Packet { type = Packet.Type.Init }));
-            Assert.Equal(Packet.Type.RankingResult, RoundTrip(new Packet { type = Packet.Type.RankingResult }).type);
             var replies = System.Enum.GetNames(typeof(Packet.Type)).Where(name => name.EndsWith("Result")).ToList();
             Assert.Equal(9, replies.Count);
             foreach (var reply in replies)
@@ -131,7 +130,6 @@ namespace som
             var game = new SaveGame { player = Player(), basket = Basket(), treeSomCount = 3, totalMadeSom = 40 };
             Assert.Equivalent(game, RoundTrip(game), strict: true);
             var adventure = new SaveAdventure { player = Player(), adventure = Adventure() };
-            Assert.Equal(1234.75, RoundTrip(adventure).adventure.highestDistance);
             Assert.Equivalent(adventure, RoundTrip(adventure), strict: true);
             var shop = new SaveShop { player = Player(), shop = Shop() };
             Assert.Equivalent(shop, RoundTrip(shop), strict: true);
