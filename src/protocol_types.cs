@@ -627,9 +627,9 @@ namespace som
 	  
 	  private Packet.Type _type;
 	  /// <summary>
-	  /// type is the only member Packet declares, and it is required. protobuf-net always writes it
-	  /// and rejects a Packet read without it. _type starts at 0, which is no member of Type, so
-	  /// set it before sending.
+	  /// type is the only member Packet declares, and it is required. protobuf-net always writes it,
+	  /// but a Packet read without it keeps type 0. _type starts at 0, which is no member of Type,
+	  /// so set it before sending.
 	  /// </summary>
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	  public Packet.Type type
@@ -688,8 +688,8 @@ namespace som
 	  private global::ProtoBuf.IExtension extensionObject;
 	  
 	  /// <summary>
-	  /// playerID and platformID are required. protobuf-net rejects an AccountChange read without
-	  /// either of them.
+	  /// playerID and platformID are required, but protobuf-net does not reject an AccountChange
+	  /// read without them: they keep 0 and null.
 	  /// </summary>
 	  private long _playerID;
 	  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"playerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
